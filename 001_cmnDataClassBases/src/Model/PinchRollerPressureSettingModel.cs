@@ -1,0 +1,15 @@
+using System;
+using System.Xml.Serialization;
+
+namespace cmnDataClassBases.Model
+{
+    /// <summary>
+    /// The element text must parse as an int, or deserialization throws.
+    /// </summary>
+    [Serializable]
+    public class PinchRollerPressureSettingModel
+    {
+        [XmlText]
+        public int Value { get; set; }
+    }
+}

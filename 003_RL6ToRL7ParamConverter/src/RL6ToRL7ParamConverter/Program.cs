@@ -1,0 +1,21 @@
+using System;
+using System.Windows.Forms;
+
+namespace RL6ToRL7ParamConverter
+{
+	static class Program
+    {
+		/// <summary>
+		/// アプリケーションのメイン エントリ ポイントです。
+		/// </summary>
+		[STAThread]
+		static void Main()
+		{
+			Application.EnableVisualStyles();
+			// This must run before the first window is created, otherwise it throws.
+			Application.SetCompatibleTextRenderingDefault(false);
+			Application.Run(new MainForm());
+		}
+	}
+
+}
