@@ -57,6 +57,14 @@ namespace cmnDataClassBases.Const
             /// </summary>
             CMYK_GRADIATION = 5,
             /// <summary>
+            /// 特色塗りつぶし
+            /// </summary>
+            SpotFill = 6,
+            /// <summary>
+            /// 追加インク
+            /// </summary>
+            AdditionalInk = 7,
+            /// <summary>
             /// カラーチャート　インク指定
             /// </summary>
             COLORCHART_INKS = 99,

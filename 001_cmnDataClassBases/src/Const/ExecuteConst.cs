@@ -1,4 +1,3 @@
-using cmnDataClassBases.BaseInfo;
 using cmnDataClassBases.Extension;
 
 namespace cmnDataClassBases.Const

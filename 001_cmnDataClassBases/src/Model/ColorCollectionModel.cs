@@ -1,3 +1,4 @@
+using cmnDataClassBases.Const;
 using cmnDataClassBases.Util;
 using System.Collections.Generic;
 using System.Xml.Serialization;

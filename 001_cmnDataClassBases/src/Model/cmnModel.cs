@@ -202,6 +202,35 @@ namespace cmnDataClassBases.Model
     }
 
     /// <summary>
+    /// ＣＭＹＫの値を管理するクラス
+    /// </summary>
+    public class CMYKColorModel
+    {
+        /// <summary>
+        /// コンストラクター
+        /// </summary>
+        public CMYKColorModel()
+        {
+        }
+        /// <summary>
+        /// Ｃの値（0.0～100.0）
+        /// </summary>
+        public double Cyan { get; set; }
+        /// <summary>
+        /// Ｍの値（0.0～100.0）
+        /// </summary>
+        public double Magenta { get; set; }
+        /// <summary>
+        /// Ｙの値（0.0～100.0）
+        /// </summary>
+        public double Yellow { get; set; }
+        /// <summary>
+        /// Ｋの値（0.0～100.0）
+        /// </summary>
+        public double Black { get; set; }
+    }
+
+    /// <summary>
     /// インク色設定情報
     /// </summary>
     public class InkColorModel
