@@ -443,6 +443,57 @@ internal sealed class SyncWorker
     }
 
     /// <summary>
+    /// 機器情報ファイルの読込（基準フォルダ・機器情報・パソコン情報）
+    /// </summary>
+    /// <returns></returns>
+    private SyncResult ReadMachineData()
+    {
+        try
+        {
+            //ドライブのパスを取得
+            drivePath = Path.GetPathRoot(Environment.GetEnvironmentVariable(Constants.systemDrive));
+
+            //対象のバージョンデータの現在地
+            using (StreamReader cs = new StreamReader(Path.Combine(drivePath, Constants.dataPath_01)))
+            {
+                // Only the first line is used: the base folder for Factory and the
+                // colour-adjustment data.
+                fixDirPath = cs.ReadLine();
+            }
+
+            //機器情報のビット数
+            using (StreamReader drive = new StreamReader(Path.Combine(drivePath, Constants.dataPath_02)))
+            {
+                // A non-numeric first line throws and ends startup with _05.
+                _driveData = Convert.ToInt32(drive.ReadLine());
+            }
+
+            //今使っているパソコンのビットをチェック
+            using (StreamReader drive = new StreamReader(Path.Combine(drivePath, Constants.dataPath_03)))
+            {
+                _compareData = Convert.ToInt32(drive.ReadLine());
+            }
+        }
+        catch (DirectoryNotFoundException)
+        {
+            OutputMessage(Constants.messagePathFail);
+            return SyncResult._05;
+        }
+        catch (FileNotFoundException)
+        {
+            OutputMessage(Constants.messagePathFail);
+            return SyncResult._05;
+        }
+        catch (Exception e)
+        {
+            OutputMessage(e.ToString());
+            return SyncResult._05;
+        }
+
+        return SyncResult._0;
+    }
+
+    /// <summary>
     /// フォーム接続の起動処理
     /// </summary>
     /// <returns></returns>
@@ -450,46 +501,10 @@ internal sealed class SyncWorker
     {
         try
         {
-            try
+            SyncResult readResult = ReadMachineData();
+            if (readResult != SyncResult._0)
             {
-                //ドライブのパスを取得
-                drivePath = Path.GetPathRoot(Environment.GetEnvironmentVariable(Constants.systemDrive));
-
-                //対象のバージョンデータの現在地
-                using (StreamReader cs = new StreamReader(Path.Combine(drivePath, Constants.dataPath_01)))
-                {
-                    // Only the first line is used: the base folder for Factory and the
-                    // colour-adjustment data.
-                    fixDirPath = cs.ReadLine();
-                }
-
-                //機器情報のビット数
-                using (StreamReader drive = new StreamReader(Path.Combine(drivePath, Constants.dataPath_02)))
-                {
-                    // A non-numeric first line throws and ends startup with _05.
-                    _driveData = Convert.ToInt32(drive.ReadLine());
-                }
-
-                //今使っているパソコンのビットをチェック
-                using (StreamReader drive = new StreamReader(Path.Combine(drivePath, Constants.dataPath_03)))
-                {
-                    _compareData = Convert.ToInt32(drive.ReadLine());
-                }
-            }
-            catch (DirectoryNotFoundException)
-            {
-                OutputMessage(Constants.messagePathFail);
-                return SyncResult._05;
-            }
-            catch (FileNotFoundException)
-            {
-                OutputMessage(Constants.messagePathFail);
-                return SyncResult._05;
-            }
-            catch (Exception e)
-            {
-                OutputMessage(e.ToString());
-                return SyncResult._05;
+                return readResult;
             }
 
             // While a process with this name runs, nothing is changed and success is still
@@ -528,6 +543,17 @@ internal sealed class SyncWorker
             //ドライブのパスを取得
             drivePath = Path.GetPathRoot(Environment.GetEnvironmentVariable(Constants.systemDrive));
 
+            // A folder given on the command line comes without RunStartup, so the machine files
+            // are read here.
+            if (targetPath != null)
+            {
+                SyncResult readResult = ReadMachineData();
+                if (readResult != SyncResult._0)
+                {
+                    return readResult;
+                }
+            }
+
             //Factoryフォルダ内にあるフォルダを全て初期化
             allfiles = GetDirpath();
 
@@ -552,7 +578,7 @@ internal sealed class SyncWorker
 
             //機器情報を現在のPCをチェック
             _driveFindData = ReadFindData(Constants.DRIVEDATA);
-            // These thresholds are compared with the machine values that RunStartup loads.
+            // These thresholds are compared with the machine values that ReadMachineData loads.
             _compareFindData = ReadFindData(Constants.COMPAREDATA);
 
             //パスを取得する
