@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using System.Xml.Serialization;
-using cmnDataClassBases.MsgInfo;
 using System.Linq;
 
 namespace RL6ToRL7ParamConverter

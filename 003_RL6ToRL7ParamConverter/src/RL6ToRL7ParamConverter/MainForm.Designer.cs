@@ -195,6 +195,7 @@ namespace RL6ToRL7ParamConverter
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "MainForm";
             this.Load += new System.EventHandler(this.MainForm_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Main_FormClosed);
             this.gpRL6Export.ResumeLayout(false);
             this.gpRL6Export.PerformLayout();
             this.gpRL7Import.ResumeLayout(false);

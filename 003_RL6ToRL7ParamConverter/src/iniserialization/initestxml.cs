@@ -216,7 +216,7 @@ namespace iniserialization
             return sb.ToString();
         }
 
-        private string ConvertUnicodeEscapes(string input)
+        internal static string ConvertUnicodeEscapes(string input)
         {
             return System.Text.RegularExpressions.Regex.Replace(
                 input,
@@ -231,7 +231,7 @@ namespace iniserialization
             );
         }
 
-        private List<Type1CollectionModel> MapType1List(List<RL6Type1Model> source)
+        private static List<Type1CollectionModel> MapType1List(List<RL6Type1Model> source)
         {
             var result = new List<Type1CollectionModel>();
             // An absent section yields an empty list rather than null, so the caller can always
@@ -257,7 +257,7 @@ namespace iniserialization
             return result;
         }
 
-        private List<Type2CollectionModel> MapType2List(List<RL6Type2Model> source)
+        private static List<Type2CollectionModel> MapType2List(List<RL6Type2Model> source)
         {
             var result = new List<Type2CollectionModel>();
             if (source == null) return result;
@@ -282,7 +282,7 @@ namespace iniserialization
             return result;
         }
 
-        private List<Type3CollectionModel> MapType3List(List<RL6Type3Model> source)
+        private static List<Type3CollectionModel> MapType3List(List<RL6Type3Model> source)
         {
             var result = new List<Type3CollectionModel>();
             if (source == null) return result;
@@ -308,6 +308,60 @@ namespace iniserialization
             return result;
         }
 
+        private static List<Type4CollectionModel> MapType4List(List<RL6Type4Model> source)
+        {
+            var result = new List<Type4CollectionModel>();
+            if (source == null) return result;
+
+            foreach (var item in source)
+            {
+                var converted = new Type4CollectionModel
+                {
+                    Input = new Type4CollectionInputModel
+                    {
+                        InputInks = item.KCMY
+                    },
+                    Output = new Type4CollectionOutputModel
+                    {
+                        L = item.Lab.Count > 0 ? Math.Round(item.Lab[0], 6) : 0,
+                        a = item.Lab.Count > 1 ? Math.Round(item.Lab[1], 6) : 0,
+                        b = item.Lab.Count > 2 ? Math.Round(item.Lab[2], 6) : 0
+                    }
+                };
+                result.Add(converted);
+            }
+            return result;
+        }
+
+        private static List<Type5CollectionModel> MapType5List(List<RL6Type5Model> source)
+        {
+            var result = new List<Type5CollectionModel>();
+            if (source == null) return result;
+
+            foreach (var item in source)
+            {
+                var converted = new Type5CollectionModel
+                {
+                    Input = new Type5CollectionInputModel
+                    {
+                        InputInks = item.KCMY
+                    },
+                    OutputLower = new Type5OutputLowerModel
+                    {
+                        OutputInks = item.GradLow,
+                        InkLimit = item.OPLInkLimit
+                    },
+                    OutputUpper = new Type5OutputUpperModel
+                    {
+                        OutputInks = item.GradUp,
+                        InkLimit = item.OPUInkLimit
+                    }
+                };
+                result.Add(converted);
+            }
+            return result;
+        }
+
         private void button2_Click(object sender, EventArgs e)
         {
             // Conversion needs a model from button1 first.
@@ -318,29 +372,7 @@ namespace iniserialization
             }
 
             // IniMo → ColorCollectionModel へ変換
-            var model = new ColorCollectionModel
-            {
-                ParamVersion = _currentModel.ParamVersion,
-                CollectionType = _currentModel.collectionType,
-                IsDefault = !_currentModel.removable,
-                FileName = ConvertUnicodeEscapes(_currentModel.fileName),
-                Swatch = _currentModel.swatch
-            };
-            // Only the list that matches collectionType is mapped, and lists of any other type are
-            // ignored. Type 4 and any value outside 1–3 leave every collection list unset, so the
-            // file holds only the header fields.
-            switch (_currentModel.collectionType)
-            {
-                case 1:
-                    model.Type1Collections = MapType1List(_currentModel.RL6Type1);
-                    break;
-                case 2:
-                    model.Type2Collections = MapType2List(_currentModel.RL6Type2);
-                    break;
-                case 3:
-                    model.Type3Collections = MapType3List(_currentModel.RL6Type3);
-                    break;
-            }
+            var model = CreateColorCollection(_currentModel);
 
             // 保存ダイアログ
             using (SaveFileDialog sfd = new SaveFileDialog())
@@ -351,37 +383,83 @@ namespace iniserialization
 
                 if (sfd.ShowDialog() == DialogResult.OK)
                 {
-                    // シリアライズ設定
-                    XmlSerializer serializer = new XmlSerializer(typeof(ColorCollectionModel));
-
-                    // ファイル保存先
-                    using (FileStream fs = new FileStream(sfd.FileName, FileMode.Create))
-                    {
-
-
-                        XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
-                        ns.Add("", ""); // 空の名前空間定義を追加（xmlns:xsi, xmlns:xsdを削除）
-
-                        // No XML declaration is written. Encoding.UTF8 carries a byte-order mark,
-                        // so the saved file starts with one.
-                        XmlWriterSettings settings = new XmlWriterSettings
-                        {
-                            OmitXmlDeclaration = true,
-                            Indent = true,
-                            Encoding = System.Text.Encoding.UTF8
-                        };
-
-                        using (XmlWriter writer = XmlWriter.Create(fs, settings))
-                        {
-                            // The ns argument given here stops the default xsi and xsd namespace
-                            // declarations from being written.
-                            serializer.Serialize(writer, model, ns);
-                        }
-
-                    }
+                    SaveColorCollection(model, sfd.FileName);
 
                     MessageBox.Show("XMLファイルとして保存しました。");
                 }
+            }
+        }
+
+        /// <summary>
+        /// IniMo を ColorCollectionModel に変換する
+        /// </summary>
+        internal static ColorCollectionModel CreateColorCollection(IniMo iniModel)
+        {
+            var model = new ColorCollectionModel
+            {
+                ParamVersion = iniModel.ParamVersion,
+                CollectionType = iniModel.collectionType,
+                IsDefault = !iniModel.removable,
+                FileName = ConvertUnicodeEscapes(iniModel.fileName),
+                Swatch = iniModel.swatch
+            };
+            // Only the list that matches collectionType is mapped, and lists of any other type are
+            // ignored. A value outside 1–5 leaves every collection list unset, so the file holds
+            // only the header fields.
+            switch (iniModel.collectionType)
+            {
+                case 1:
+                    model.Type1Collections = MapType1List(iniModel.RL6Type1);
+                    break;
+                case 2:
+                    model.Type2Collections = MapType2List(iniModel.RL6Type2);
+                    break;
+                case 3:
+                    model.Type3Collections = MapType3List(iniModel.RL6Type3);
+                    break;
+                case 4:
+                    model.Type4Collections = MapType4List(iniModel.RL6Type4);
+                    break;
+                case 5:
+                    model.Type5Collections = MapType5List(iniModel.RL6Type5);
+                    break;
+            }
+
+            return model;
+        }
+
+        /// <summary>
+        /// ColorCollectionModel をXMLファイルとして保存する
+        /// </summary>
+        internal static void SaveColorCollection(ColorCollectionModel model, string filePath)
+        {
+            // シリアライズ設定
+            XmlSerializer serializer = new XmlSerializer(typeof(ColorCollectionModel));
+
+            // ファイル保存先
+            using (FileStream fs = new FileStream(filePath, FileMode.Create))
+            {
+
+
+                XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+                ns.Add("", ""); // 空の名前空間定義を追加（xmlns:xsi, xmlns:xsdを削除）
+
+                // No XML declaration is written. Encoding.UTF8 carries a byte-order mark,
+                // so the saved file starts with one.
+                XmlWriterSettings settings = new XmlWriterSettings
+                {
+                    OmitXmlDeclaration = true,
+                    Indent = true,
+                    Encoding = System.Text.Encoding.UTF8
+                };
+
+                using (XmlWriter writer = XmlWriter.Create(fs, settings))
+                {
+                    // The ns argument given here stops the default xsi and xsd namespace
+                    // declarations from being written.
+                    serializer.Serialize(writer, model, ns);
+                }
+
             }
         }
     }
