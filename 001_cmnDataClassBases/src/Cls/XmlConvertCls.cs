@@ -192,8 +192,12 @@ namespace cmnDataClassBases.Cls
                     var masterVal = propertyInfo.GetValue(masterModel);
                     var updateVal = propertyInfo.GetValue(updateModel);
 
-                    // A property that is null on either side is skipped entirely: it neither sets
-                    // a change nor gets an ignore override.
+                    // A property that is null on one side only counts as a change; one that is null
+                    // on both sides neither sets a change nor gets an ignore override.
+                    if ((masterVal == null) != (updateVal == null))
+                    {
+                        isUpdateVal = true;
+                    }
                     if (masterVal != null && updateVal != null)
                     {
                         Type valType = propertyInfo.PropertyType;
@@ -405,8 +409,11 @@ namespace cmnDataClassBases.Cls
             XmlAttributes attrs = new XmlAttributes();
             attrs.XmlIgnore = true;
             // XmlAttributeOverrides.Add throws if the same type and member is already present, so
-            // the same class and property must not be marked twice in one overrides object.
-            xmlAttrs.Add(classType, propertyName, attrs);
+            // a class and property that is already marked is not added again.
+            if (xmlAttrs[classType, propertyName] == null)
+            {
+                xmlAttrs.Add(classType, propertyName, attrs);
+            }
         }
     }
 }
