@@ -169,7 +169,7 @@ namespace cmnDataClassBases.Model
                         {
                             break;
                         }
-                        dataColumns = model.ReadColumnNames(line);
+                        dataColumns = model.ReadColumnNames(rawLine);
                         // Data lines with fewer fields than the highest mapped column index plus
                         // one are dropped. For example, known columns at indexes 0 and 5 need at
                         // least 6 fields.
@@ -178,7 +178,7 @@ namespace cmnDataClassBases.Model
                     case ParseSection.Data:
                         // Data lines seen before any format line give null and are dropped,
                         // because dataColumns is still null.
-                        var record = ReadDataLine(line, dataColumns, dataColumnCount);
+                        var record = ReadDataLine(rawLine, dataColumns, dataColumnCount);
                         if (record != null)
                         {
                             model.Records.Add(record);
