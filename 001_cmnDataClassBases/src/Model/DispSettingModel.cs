@@ -1339,12 +1339,12 @@ namespace cmnDataClassBases.Model
         {
             // The index is appended to the bare file name before the extension is put back. For
             // example, Key "C:\img\logo.png" with index 3 gives "logo3.png". A Key with no
-            // extension gives a name with no extension, because ChangeExtension with an empty
-            // extension leaves only the trailing dot removed.
+            // extension gives a name with no extension, because GetExtension then returns an
+            // empty string.
             string machiningFileName = System.IO.Path.GetFileNameWithoutExtension(imageFilePath.Key) + index;
-            // GetExtension returns the extension with its dot (".png"), and ChangeExtension
-            // accepts it with or without the dot, so the result is "logo3.png", not "logo3..png".
-            machiningFileName = System.IO.Path.ChangeExtension(machiningFileName, System.IO.Path.GetExtension(imageFilePath.Key));
+            // GetExtension returns the extension with its dot (".png"), and it is appended as is,
+            // so the result is "logo3.png", and "my.logo.png" gives "my.logo3.png".
+            machiningFileName = machiningFileName + System.IO.Path.GetExtension(imageFilePath.Key);
 
             // The stored relative path always starts with "Variable", so renamed images go into a
             // Variable subfolder of the job edit folder. Anything that copies or cleans up job
