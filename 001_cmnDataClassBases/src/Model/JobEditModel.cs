@@ -41,7 +41,7 @@ namespace cmnDataClassBases.Model
         /// <summary>
         /// キャリブレーション結果のICCプロファイルをレンダーリングインテントで変更
         /// </summary>
-        [IniKey( Name = "useCalibrationICC " )]
+        [IniKey( Name = "useCalibrationICC" )]
         public bool UseCalibrationICC { get; set; }
 
         /// <summary>
