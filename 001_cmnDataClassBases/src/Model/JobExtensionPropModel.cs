@@ -931,7 +931,10 @@ namespace cmnDataClassBases.Model
             {
                 using (FileStream fw = new FileStream(imgPath, FileMode.Open, FileAccess.Read))
                 {
-                    img = Image.FromStream(fw);
+                    using (Image srcImg = Image.FromStream(fw))
+                    {
+                        img = new Bitmap(srcImg);
+                    }
                     // Overlay icons are added only to normal thumbnails. Composite thumbnails and
                     // previews are returned as read. Only one icon is applied, chosen in this
                     // order: cut, braille, braille texture, multi-page.
@@ -1209,7 +1212,6 @@ namespace cmnDataClassBases.Model
             return this.jobInfo.BinaryProps.Where(
                 m => m.CompositeId == compositeId &&
                 m.PageNumber == 1 &&
-                m.RowNumber == 0 &&
                 m.TileNumber == new Point(tileX, tileY) &&
                 m.CopyNumber == copyNum &&
                 m.RowNumber == rowNum).FirstOrDefault();
