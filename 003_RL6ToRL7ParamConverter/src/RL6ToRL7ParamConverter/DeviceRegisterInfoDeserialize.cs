@@ -55,9 +55,8 @@ namespace RL6ToRL7ParamConverter
                 foreach (string deviceFolder in Directory.GetDirectories(deviceFilePath))
                    
                 {
-                    // The special-ink list is cleared once per device folder, not per ink set, so
-                    // every ink set of one device carries the special codes gathered so far for
-                    // that device.
+                    // The special-ink list is cleared for each device folder and again for each
+                    // ink set, so every ink set carries only its own special codes.
                     inkSpCodeList.Clear();
                     string xmlPath = Path.Combine(deviceFolder, "DeviceRegisterInfo.xml");
                     if (File.Exists(xmlPath))
@@ -96,6 +95,7 @@ namespace RL6ToRL7ParamConverter
                     foreach (var inkset in loadedDeviceInfo.InkSets)
                     {
                         _inkSetCodes = inkset.SetCode;
+                        inkSpCodeList.Clear();
                         
                         foreach (var specialInkSet in inkset.SpecialColorSets)
                         {
@@ -111,13 +111,16 @@ namespace RL6ToRL7ParamConverter
                         }
                         // This must run after the special codes are collected, because the device
                         // code it builds appends the current inkSpCodeList.
+                        int deviceCodeCount = deviceCodeList.Count;
                         GetInkSetInfo();
-                        // The model and device name are added once per ink set, so these lists
-                        // stay index-aligned with deviceCodeList and inkColorCodeList only when
-                        // the colour set is found; if no entry matches, no device code is added
-                        // for that ink set.
-                        modelList.Add(loadedDeviceInfo.Model);
-                        deviceName.Add(loadedDeviceInfo.DeviceName);
+                        // The model and device name are added only when a device code was added
+                        // for the ink set, so these lists stay index-aligned with deviceCodeList
+                        // and inkColorCodeList.
+                        if (deviceCodeList.Count > deviceCodeCount)
+                        {
+                            modelList.Add(loadedDeviceInfo.Model);
+                            deviceName.Add(loadedDeviceInfo.DeviceName);
+                        }
                         
 
                     }
