@@ -147,10 +147,19 @@ namespace RL6ToRL7ParamConverter
             string extractPath = Path.Combine(Path.GetDirectoryName(zipPath), cmnUtil.GetRmString("UNZIP_FOLDER", "", "", "", "") ?? "");
             // ExtractToDirectory throws if a file it would write already exists, so any earlier
             // extraction folder is removed first.
-            if (Directory.Exists(extractPath))
-                Directory.Delete(extractPath, true);
+            try
+            {
+                if (Directory.Exists(extractPath))
+                    Directory.Delete(extractPath, true);
 
-            ZipFile.ExtractToDirectory(zipPath, extractPath);
+                ZipFile.ExtractToDirectory(zipPath, extractPath);
+            }
+            catch (Exception)
+            {
+                MessageBox.Show(cmnUtil.GetRmString("FAILED_TO_LOAD_FILE", "", "", "", "")
+                     ?? "", cmnUtil.GetRmString("ERROR", "", "", "", "") ?? "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
 
             string[] subDirs = Directory.GetDirectories(extractPath);
             List<string> propertiesFiles = new List<string>();
