@@ -149,9 +149,8 @@ namespace RL6ToRL7ParamConverter
                 string[] foundFiles = Directory.GetFiles(folder, fileName, SearchOption.AllDirectories);
                 if (foundFiles.Length > 0)
                 {
-                    // The text is stored untrimmed, so trailing newlines in the file remain part
-                    // of the value.
-                    results[fileName] = File.ReadAllText(foundFiles[0]);
+                    // Trailing line breaks in the file are removed from the stored value.
+                    results[fileName] = File.ReadAllText(foundFiles[0]).TrimEnd('\r', '\n');
                 }
                 else
                 {
