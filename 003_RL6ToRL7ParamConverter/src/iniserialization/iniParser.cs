@@ -44,16 +44,16 @@ namespace iniserialization
                     var rightParts = parts[1].Trim();
 
                     // The last '=' splits name from format, so a spot name that itself contains
-                    // '=' stays whole. With no '=' this index is -1 and Substring throws.
+                    // '=' stays whole. With no '=' the whole part is the name and the format is empty.
                     var rightPartsLastEqualIndex = rightParts.LastIndexOf('=');
-                    var spotName = rightParts.Substring(0, rightPartsLastEqualIndex);
-                    var type0 = rightParts.Substring(rightPartsLastEqualIndex + 1);
+                    var spotName = rightPartsLastEqualIndex < 0 ? rightParts : rightParts.Substring(0, rightPartsLastEqualIndex);
+                    var type0 = rightPartsLastEqualIndex < 0 ? string.Empty : rightParts.Substring(rightPartsLastEqualIndex + 1);
 
-                    // With no ';' after the format, rightPartsParts has one element and reading
-                    // index 1 throws IndexOutOfRangeException.
+                    // With no ';' after the format, rightPartsParts has one element and the line
+                    // matches no entry kind.
                     var rightPartsParts = type0.Split(new[] { ';' }, 2);
-                    var type1 = rightPartsParts[0].Trim();
-                    var type2 = rightPartsParts[1].Trim();
+                    var type1 = rightPartsParts.Length == 2 ? rightPartsParts[0].Trim() : string.Empty;
+                    var type2 = rightPartsParts.Length == 2 ? rightPartsParts[1].Trim() : string.Empty;
 
                     if (leftParts == "Spot" && type1 == "Ink")
                     {
