@@ -163,9 +163,25 @@ public class ConverterTests : TestDirs
     }
 
     [Fact]
+    public void ImportButton_ReportsAZipThatCannotBeRead()
+    {
+        Install();
+        File.WriteAllText(zip, "not a zip");
+        List<string> texts = null;
+        WithMainForm(form =>
+        {
+            Ui.Field<TextBox>(form, "tbRL7ColorCollectionFolderPath").Text = zip;
+            texts = Ui.Answer(() => Click(form, "btnRL7ImportRun"), Ui.Reply(DialogResult.OK));
+        });
+        Assert.Equal(new[] { Text("FAILED_TO_LOAD_FILE") }, texts);
+    }
+
+    [Fact]
     public void CheckPrinterInfo_ReadsBothInstalls()
     {
         Install();
+        // Text files usually end with a line break.
+        foreach (string file in Directory.GetFiles(Root, "*Dir", SearchOption.AllDirectories)) File.AppendAllText(file, "\r\n");
         var info = new checkPrinterInfo();
         info.LoadRL6infoFromRegistry();
         info.LoadRL7infoFromFolder();
@@ -180,11 +196,20 @@ public class ConverterTests : TestDirs
     public void DeviceRegisterInfo_BuildsDeviceCodesFromColourSetAndSpecialInks()
     {
         Install();
+        // A second printer: an ink set with no colour set, then two with their own special inks.
+        string dev2 = Path.Combine(Root, "RL7", "Device", "Dev2");
+        Directory.CreateDirectory(dev2);
+        Func<string, string, string> inkSet = (code, special) => $"<InkSet SetCode=\"{code}\"><InkColorCodes/><SpecialColorSets>" +
+            $"<SpecialColorSet SetName=\"S\" SetCode=\"1\"><InkColorCodes><InkColorCode>{special}</InkColorCode></InkColorCodes></SpecialColorSet></SpecialColorSets></InkSet>";
+        File.WriteAllText(Path.Combine(dev2, "DeviceRegisterInfo.xml"), "<DeviceRegisterInfo><ParamVersion>1.00</ParamVersion><Model>Printer B</Model>" +
+            "<Id>CD5678</Id><Version>1</Version><InternalCode Name=\"B\">02</InternalCode><DeviceName>Printer B-1</DeviceName><InkSets>" +
+            inkSet("0020000001", "26") + inkSet("0010000001", "26") + inkSet("0010000002", "27") + "</InkSets></DeviceRegisterInfo>");
         var devices = new DeviceRegisterInfoDeserialize();
-        Assert.Single(devices.LoadAllRegisterInfo());
-        // Ink 9 has ColorProp 1 and is left out; the special ink 26 is added in hex.
-        Assert.Equal(new[] { "AB123401_010203041a" }, devices.DeviceCodeList);
-        Assert.Equal(new[] { "Printer A" }, devices.modelList);
+        Assert.Equal(2, devices.LoadAllRegisterInfo().Count);
+        // Ink 9 has ColorProp 1 and is left out; each ink set's special ink is added in hex.
+        Assert.Equal(devices.DeviceCodeList.Count, devices.modelList.Count);
+        Assert.Equal(new[] { "AB123401_010203041a Printer A", "CD567802_010203041a Printer B", "CD567802_010203041b Printer B" },
+            devices.DeviceCodeList.Zip(devices.modelList, (code, model) => code + " " + model).OrderBy(m => m, StringComparer.Ordinal));
     }
 
     [Fact]
@@ -202,7 +227,7 @@ public class ConverterTests : TestDirs
     public void IniParser_ReadsTheFiveEntryKindsAndMapsValues()
     {
         string file = Path.Combine(Root, "all.properties");
-        File.WriteAllLines(file, new[] { "[ColorCollection]", "CollectionType=5", "Removable=true", "Swatch=true",
+        File.WriteAllLines(file, new[] { "[ColorCollection]", ";comment", "CollectionType=5", "Removable=true", "Swatch=true",
             "Spot;A=B=Ink;3,26,4,true", "Spot;Sky=Lab;50.5,-1,2", "KCMY;0,77,127,229=Ink;8,13", "KCMY;179,0,0,0=Lab;60,1,2",
             "KCMY;77,20,30,40=Grad;3,8,true;18,26,false" });
         IniMo ini = new iniParser().LoadIni(file);
