@@ -32,7 +32,7 @@ internal sealed class SyncWorker
     private string factoryDirPath;
 
     //コピーするファイル一式を取得
-    private string[] copyAllfiles;
+    private string[] sourceFolders;
 
     //コピーする先のフォルダ一式を取得
     private string[] copyAllDirectories;
@@ -146,7 +146,7 @@ internal sealed class SyncWorker
         // deleted. All other files are left as they are. Errors are logged and swallowed so the
         // caller's loop goes on.
         FileStream fs = null;
-        string _temp;
+        string fileName;
         string line;
         const string FILEERROR = "  ";
 
@@ -156,21 +156,21 @@ internal sealed class SyncWorker
 
         string parentDirectoryPath = Path.GetDirectoryName(_path);
 
-        _temp = Path.GetFileName(_path);
+        fileName = Path.GetFileName(_path);
 
         try
         {
             //処理を行っているのが此の例外要素の場合は消す
-            if (Path.GetFileName(_temp) == FILEERROR)
+            if (Path.GetFileName(fileName) == FILEERROR)
             {
                 File.Delete(_path);
             }
             //これもそう
-            else if (Path.GetFileName(_temp).Contains("@"))
+            else if (Path.GetFileName(fileName).Contains("@"))
             {
                 // The result goes to a sibling temp file with "@" prefixed, e.g. "a@b" becomes
                 // "@a@b". It replaces the original only once complete.
-                var tempNewPath = "@" + _temp;
+                var tempNewPath = "@" + fileName;
                 newPath = parentDirectoryPath + "/" + tempNewPath;
 
                 // An existing temp file is never overwritten; the original is skipped and reported
@@ -178,14 +178,14 @@ internal sealed class SyncWorker
                 if (File.Exists(newPath))
                 {
                     //既に同じ名前で作ろうとしているファイルがあった場合バグが起きる可能性は十二分に在り得る為
-                    OutputMessage(System.Drawing.Color.Red, _temp + Constants.messageConjecture1 + _temp + Constants.messageConjecture2);
+                    OutputMessage(System.Drawing.Color.Red, fileName + Constants.messageConjecture1 + fileName + Constants.messageConjecture2);
                     return;
                 }
                 fs = File.Create(newPath); //ファイル生成
                 fs.Close();
                 sw = new StreamWriter(newPath);
                 sr = new StreamReader(_path);
-                var isFlg = false; //フラグ切り替えを行う為の仮
+                var inMarkedBlock = false; //フラグ切り替えを行う為の仮
                 while (sr.Peek() >= 0)
                 {
                     line = sr.ReadLine();
@@ -207,7 +207,7 @@ internal sealed class SyncWorker
                     // place, and later lines are dropped until the end marker.
                     if (line.Contains(Constants.errorControlPointSearch))
                     {
-                        isFlg = true; //検索ワードを含んでいたらフラグを立てる
+                        inMarkedBlock = true; //検索ワードを含んでいたらフラグを立てる
                         Read2Write(sw, _targetPath);
                     }
                     else if (line.Contains(Constants.errorControlPointSearch2))
@@ -215,10 +215,10 @@ internal sealed class SyncWorker
                         // The end marker line is dropped too, and copying resumes with the next
                         // line. Without an end marker, every line after the start marker is
                         // dropped.
-                        isFlg = false; //此処にフラグを下す行為を埋め込む
+                        inMarkedBlock = false; //此処にフラグを下す行為を埋め込む
                         continue;
                     }
-                    if (!isFlg)
+                    if (!inMarkedBlock)
                     {
                         sw.WriteLine(line);
                     }
@@ -231,13 +231,13 @@ internal sealed class SyncWorker
                 File.Copy(newPath, _path, true); //置き換え
                 File.Delete(newPath); //一時生成ファイル除去
 
-                OutputMessage(Color.Black, Constants.createFileErrorMessage1 + _temp + Constants.messageConjecture2);
+                OutputMessage(Color.Black, Constants.createFileErrorMessage1 + fileName + Constants.messageConjecture2);
             }
         }
         catch (Exception e)
         {
             OutputMessage(e.ToString());
-            OutputMessage(System.Drawing.Color.Red, _temp + Constants.messageConjecture1);
+            OutputMessage(System.Drawing.Color.Red, fileName + Constants.messageConjecture1);
             if (fs != null) fs.Close();
             if (sw != null) sw.Close();
             if (sr != null) sr.Close();
@@ -618,16 +618,16 @@ internal sealed class SyncWorker
             //運用機コピー元ファイル一式を取得
             if (targetPath == null)
             {
-                copyAllfiles = Directory.GetFileSystemEntries(factoryDirPath);
+                sourceFolders = Directory.GetFileSystemEntries(factoryDirPath);
             }
             else
             {
                 // A command-line folder replaces Factory as the source of machine folders.
-                copyAllfiles = Directory.GetFileSystemEntries(targetPath);
+                sourceFolders = Directory.GetFileSystemEntries(targetPath);
             }
 
             //Factoryフォルダがなければ処理を終了する
-            if (copyAllfiles.Count() < 1)
+            if (sourceFolders.Count() < 1)
             {
                 // No entries means nothing to sync, which is reported as success.
                 OutputMessage(Color.LightGreen, Constants.completedMessage);
@@ -635,25 +635,25 @@ internal sealed class SyncWorker
             }
 
             //日付を取得する
-            var mmextention = DateTime.Now;
+            var now = DateTime.Now;
 
             //年月日
-            string yymmdd = mmextention.ToString(Constants.dateFormat);
+            string yymmdd = now.ToString(Constants.dateFormat);
             //ミリ秒
-            var mm = mmextention.Millisecond;
+            var mm = now.Millisecond;
 
             //日付+ミリ秒を最新化として抽出
-            string milliseconds = yymmdd + mm.ToString();
+            string timestamp = yymmdd + mm.ToString();
 
             // The timestamp is the formatted date plus unpadded milliseconds, e.g. 7 ms adds "7"
             // and 70 ms adds "70". It is fixed once, so all versions share one work folder.
-            foreach (var directories in copyAllfiles)
+            foreach (var sourceFolder in sourceFolders)
             {
                 //比較し、同じKeyがあった場合のみ処理開始
-                string folderName = Path.GetFileName(directories);
+                string folderName = Path.GetFileName(sourceFolder);
 
                 //ファイル初期化
-                string gameObject;
+                string templatePath;
 
                 // Only folders whose name equals a version name are processed, compared
                 // case-sensitively.
@@ -661,13 +661,13 @@ internal sealed class SyncWorker
                 {
 
                     //運用機の中身を取得する。
-                    copyAllDirectories = Directory.GetFileSystemEntries(directories);
-                    foreach (var copyfiles in copyAllDirectories)
+                    copyAllDirectories = Directory.GetFileSystemEntries(sourceFolder);
+                    foreach (var subFolder in copyAllDirectories)
                     {
-                        string directorieslist = Path.GetFileName(copyfiles);
+                        string subFolderName = Path.GetFileName(subFolder);
                         // Work path: Factory + work folder name + timestamp, then the version,
                         // then the subfolder.
-                        string writePath = factoryDirPath + Constants.workFldName + milliseconds + Constants.extentionBackSlash + folderName + Constants.extentionBackSlash + directorieslist;
+                        string writePath = factoryDirPath + Constants.workFldName + timestamp + Constants.extentionBackSlash + folderName + Constants.extentionBackSlash + subFolderName;
 
                         try
                         {
@@ -696,7 +696,7 @@ internal sealed class SyncWorker
                         }
 
 
-                        var sourceDirectoryInfo = new DirectoryInfo(copyfiles);
+                        var sourceDirectoryInfo = new DirectoryInfo(subFolder);
                         var targetDirectoryInfo = new DirectoryInfo(writePath);
 
                         // The copy is made before the source files are rewritten, so the work
@@ -708,20 +708,20 @@ internal sealed class SyncWorker
                         }
 
                         //コピー元フォルダ内のファイル一式を取得
-                        copyAllFiles = Directory.GetFileSystemEntries(copyfiles);
+                        copyAllFiles = Directory.GetFileSystemEntries(subFolder);
 
                         //ファイルをコピー先で作成し書き込みを行う
                         foreach (string copyfile in copyAllFiles)
                         {
                             //存在するフォルダかチェック
-                            gameObject = GetCopyfile(allfiles, folderName);
+                            templatePath = GetCopyfile(allfiles, folderName);
 
                             //文章を外部データから出力し、そしてコピーした先に書き込みをする
-                            if (gameObject != null)
+                            if (templatePath != null)
                             {
                                 // This rewrites the file in the source folder, not the copy. The
                                 // software list decides whether its marked block is replaced.
-                                DataReplaceByCSV(copyfile, gameObject, softInfo);
+                                DataReplaceByCSV(copyfile, templatePath, softInfo);
                             }
                         }
                     }
