@@ -29,7 +29,7 @@ static class Program
         catch
         {
             // Any exception escaping either path ends with exit code 5.
-            return 5;
+            return (int)SyncResult._05;
         }
     }
 }
