@@ -55,9 +55,6 @@ namespace RL6ToRL7ParamConverter
                 foreach (string deviceFolder in Directory.GetDirectories(deviceFilePath))
                    
                 {
-                    // The special-ink list is cleared for each device folder and again for each
-                    // ink set, so every ink set carries only its own special codes.
-                    inkSpCodeList.Clear();
                     string xmlPath = Path.Combine(deviceFolder, "DeviceRegisterInfo.xml");
                     if (File.Exists(xmlPath))
                     {
@@ -95,6 +92,8 @@ namespace RL6ToRL7ParamConverter
                     foreach (var inkset in loadedDeviceInfo.InkSets)
                     {
                         _inkSetCodes = inkset.SetCode;
+                        // The special-ink list is cleared for each ink set, so every ink set
+                        // carries only its own special codes.
                         inkSpCodeList.Clear();
                         
                         foreach (var specialInkSet in inkset.SpecialColorSets)
