@@ -241,8 +241,7 @@ public class ConverterTests : TestDirs
         Assert.Equal(new List<int> { 76, 128, 230, 0 }, ini.RL6Type3[0].CMYK);
         Assert.Equal(new List<int> { 7, 12 }, ini.RL6Type3[0].Ink);
         Assert.Equal(new List<int> { 178, 0, 0, 0 }, ini.RL6Type4[0].KCMY);
-        // Gradation tones are not remapped; its ink values are.
-        Assert.Equal(new List<int> { 77, 20, 30, 40 }, ini.RL6Type5[0].KCMY);
+        Assert.Equal(new List<int> { 76, 20, 30, 40 }, ini.RL6Type5[0].KCMY);
         Assert.Equal(new List<int> { 2, 7 }, ini.RL6Type5[0].GradLow);
         Assert.Equal(new List<int> { 17, 25 }, ini.RL6Type5[0].GradUp);
         Assert.True(ini.RL6Type5[0].OPLInkLimit);
@@ -250,6 +249,7 @@ public class ConverterTests : TestDirs
 
         ColorCollectionModel model = initestxml.CreateColorCollection(ini);
         Assert.Equal(new List<int> { 17, 25 }, model.Type5Collections[0].OutputUpper.OutputInks);
+        Assert.Equal(new List<int> { 20, 30, 40, 76 }, ini.RL6Type5[0].CMYK);
         Assert.Null(model.Type1Collections);
     }
 }

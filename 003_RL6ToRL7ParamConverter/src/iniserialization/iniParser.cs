@@ -235,6 +235,8 @@ namespace iniserialization
             //KCMY
             type5Model.KCMY = leftPartsParts.TakeWhile(s => (int.TryParse(s, out _))).Select(s => int.Parse(s)).ToList();
 
+            type5Model.KCMY = ReplaceCMYKValues(type5Model.KCMY);
+
             if (type5Model.KCMY.Count == 4)//有时候内容不够
                 type5Model.CMYK = new List<int>() { type5Model.KCMY[1], type5Model.KCMY[2], type5Model.KCMY[3], type5Model.KCMY[0] };
 
